@@ -919,7 +919,7 @@ namespace SupportHelper
         }
         public void CheckForAutoTab(TextBox oTextBox, KeyPressEventArgs e)
         {
-            if (Strings.Asc(e.KeyChar) >= 3)
+            if (Strings.Asc(e.KeyChar) >= 32)
             {
                 TextBox textBox = oTextBox;
                 int num;

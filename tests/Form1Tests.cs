@@ -79,6 +79,20 @@ namespace SupportHelper.Tests
         }
 
         [Fact]
+        public void MicFieldLetsBackspaceThroughAtTheThirdCharacter()
+        {
+            using (Form1 form = Shown())
+            {
+                form.TextBox1.Text = "123";
+                form.TextBox1.SelectionStart = 3;
+                KeyPressEventArgs e = new KeyPressEventArgs('\b');
+                form.CheckForAutoTab(form.TextBox1, e);
+                Assert.False(e.Handled);
+                Assert.Equal("123", form.TextBox1.Text);
+            }
+        }
+
+        [Fact]
         public void FreitextGoesToTheClipboardAndEntfernenClearsIt()
         {
             using (Form1 form = Shown())
