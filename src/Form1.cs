@@ -243,9 +243,9 @@ namespace SupportHelper
             this.ToolStripStatusLabel2.Name = "ToolStripStatusLabel2";
             this.ToolStripStatusLabel2.Size = new Size(319, 17);
             this.ToolStripStatusLabel2.Text = "© 2010 M.Tellelin / Freeware                                                      ";
-            this.ToolStripStatusLabel1.BorderSides = (ToolStripStatusLabelBorderSides.Bottom);
-            this.ToolStripStatusLabel1.BorderStyle = (Border3DStyle.RaisedOuter);
-            this.ToolStripStatusLabel1.DisplayStyle = (ToolStripItemDisplayStyle.Text);
+            this.ToolStripStatusLabel1.BorderSides = ToolStripStatusLabelBorderSides.Bottom;
+            this.ToolStripStatusLabel1.BorderStyle = Border3DStyle.RaisedOuter;
+            this.ToolStripStatusLabel1.DisplayStyle = ToolStripItemDisplayStyle.Text;
             this.ToolStripStatusLabel1.Font = new Font("Segoe UI", 9.75F, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.ToolStripStatusLabel1.Name = "ToolStripStatusLabel1";
             this.ToolStripStatusLabel1.Size = new Size(4, 17);
