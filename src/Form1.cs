@@ -921,20 +921,10 @@ namespace SupportHelper
         {
             if (Strings.Asc(e.KeyChar) >= 32)
             {
-                TextBox textBox = oTextBox;
-                int num;
-                if (textBox.MaxLength > 0 && checked(textBox.TextLength - textBox.SelectionLength + 1) == textBox.MaxLength)
-                {
-                    num = ((textBox.SelectionStart >= textBox.MaxLength - 1) ? 1 : 0);
-                }
-                else
-                {
-                    num = 0;
-                }
-                if (num != 0)
+                if (oTextBox.MaxLength > 0 && checked(oTextBox.TextLength - oTextBox.SelectionLength + 1) == oTextBox.MaxLength && oTextBox.SelectionStart >= oTextBox.MaxLength - 1)
                 {
                     e.Handled = true;
-                    textBox.SelectedText = Conversions.ToString(e.KeyChar);
+                    oTextBox.SelectedText = Conversions.ToString(e.KeyChar);
                     SendKeys.Send("{TAB}");
                 }
             }
