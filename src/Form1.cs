@@ -73,12 +73,12 @@ namespace SupportHelper
         private Timer _tSeks2;
         [AccessedThroughProperty("ToolStripStatusLabel2")]
         private ToolStripStatusLabel _ToolStripStatusLabel2;
-        public int iaa;
-        public string saa;
-        public int ibb;
-        public string sbb;
-        public int icc;
-        public string scc;
+        public int iEreignisse;
+        public string sEreignisse;
+        public int iSekunden;
+        public string sSekunden;
+        public int iPause;
+        public string sPause;
         [DebuggerNonUserCode]
         public Form1()
         {
@@ -933,9 +933,9 @@ namespace SupportHelper
         {
             this.tSeks1.Enabled = false;
             this.tSeks2.Enabled = false;
-            this.iaa = 0;
-            this.ibb = 0;
-            this.icc = 600;
+            this.iEreignisse = 0;
+            this.iSekunden = 0;
+            this.iPause = 600;
         }
         private void TextBox1_KeyPress(object sender, KeyPressEventArgs e)
         {
@@ -987,63 +987,63 @@ namespace SupportHelper
         }
         private void Button5_Click(object sender, EventArgs e)
         {
-            this.iaa = checked(this.iaa + 1);
-            if (this.iaa < 10)
+            this.iEreignisse = checked(this.iEreignisse + 1);
+            if (this.iEreignisse < 10)
             {
-                this.saa = Strings.Trim("00" + Strings.Trim(Conversion.Str(this.iaa)));
+                this.sEreignisse = Strings.Trim("00" + Strings.Trim(Conversion.Str(this.iEreignisse)));
             }
-            if (this.iaa < 100 && this.iaa > 10)
+            if (this.iEreignisse < 100 && this.iEreignisse > 10)
             {
-                this.saa = Strings.Trim("0" + Strings.Trim(Conversion.Str(this.iaa)));
+                this.sEreignisse = Strings.Trim("0" + Strings.Trim(Conversion.Str(this.iEreignisse)));
             }
-            if (this.iaa > 100)
+            if (this.iEreignisse > 100)
             {
-                this.saa = Strings.Trim(Conversion.Str(this.iaa));
+                this.sEreignisse = Strings.Trim(Conversion.Str(this.iEreignisse));
             }
-            if (this.iaa < 0)
+            if (this.iEreignisse < 0)
             {
-                this.saa = "000";
-                this.iaa = 0;
+                this.sEreignisse = "000";
+                this.iEreignisse = 0;
             }
-            if (this.iaa == 10)
+            if (this.iEreignisse == 10)
             {
-                this.saa = "010";
+                this.sEreignisse = "010";
             }
-            if (this.iaa == 100)
+            if (this.iEreignisse == 100)
             {
-                this.saa = "100";
+                this.sEreignisse = "100";
             }
-            this.Label1.Text = this.saa;
+            this.Label1.Text = this.sEreignisse;
         }
         private void Button4_Click(object sender, EventArgs e)
         {
-            this.iaa = checked(this.iaa - 1);
-            if (this.iaa < 10)
+            this.iEreignisse = checked(this.iEreignisse - 1);
+            if (this.iEreignisse < 10)
             {
-                this.saa = Strings.Trim("00" + Strings.Trim(Conversion.Str(this.iaa)));
+                this.sEreignisse = Strings.Trim("00" + Strings.Trim(Conversion.Str(this.iEreignisse)));
             }
-            if (this.iaa < 100 && this.iaa > 10)
+            if (this.iEreignisse < 100 && this.iEreignisse > 10)
             {
-                this.saa = Strings.Trim("0" + Strings.Trim(Conversion.Str(this.iaa)));
+                this.sEreignisse = Strings.Trim("0" + Strings.Trim(Conversion.Str(this.iEreignisse)));
             }
-            if (this.iaa > 100)
+            if (this.iEreignisse > 100)
             {
-                this.saa = Strings.Trim(Conversion.Str(this.iaa));
+                this.sEreignisse = Strings.Trim(Conversion.Str(this.iEreignisse));
             }
-            if (this.iaa < 0)
+            if (this.iEreignisse < 0)
             {
-                this.saa = "000";
-                this.iaa = 0;
+                this.sEreignisse = "000";
+                this.iEreignisse = 0;
             }
-            if (this.iaa == 10)
+            if (this.iEreignisse == 10)
             {
-                this.saa = "010";
+                this.sEreignisse = "010";
             }
-            if (this.iaa == 100)
+            if (this.iEreignisse == 100)
             {
-                this.saa = "100";
+                this.sEreignisse = "100";
             }
-            this.Label1.Text = this.saa;
+            this.Label1.Text = this.sEreignisse;
         }
         private void Button6_Click(object sender, EventArgs e)
         {
@@ -1051,82 +1051,82 @@ namespace SupportHelper
         }
         private void tSeks1_Tick(object sender, EventArgs e)
         {
-            this.ibb = checked(this.ibb + 1);
-            if (this.ibb < 10)
+            this.iSekunden = checked(this.iSekunden + 1);
+            if (this.iSekunden < 10)
             {
-                this.sbb = Strings.Trim("00" + Strings.Trim(Conversion.Str(this.ibb)));
+                this.sSekunden = Strings.Trim("00" + Strings.Trim(Conversion.Str(this.iSekunden)));
             }
-            if (this.ibb < 100 && this.ibb > 10)
+            if (this.iSekunden < 100 && this.iSekunden > 10)
             {
-                this.sbb = Strings.Trim("0" + Strings.Trim(Conversion.Str(this.ibb)));
+                this.sSekunden = Strings.Trim("0" + Strings.Trim(Conversion.Str(this.iSekunden)));
             }
-            if (this.ibb > 100)
+            if (this.iSekunden > 100)
             {
-                this.sbb = Strings.Trim(Conversion.Str(this.ibb));
+                this.sSekunden = Strings.Trim(Conversion.Str(this.iSekunden));
             }
-            if (this.ibb < 0)
+            if (this.iSekunden < 0)
             {
-                this.sbb = "000";
-                this.ibb = 0;
+                this.sSekunden = "000";
+                this.iSekunden = 0;
                 this.tSeks1.Enabled = false;
             }
-            if (this.ibb == 10)
+            if (this.iSekunden == 10)
             {
-                this.sbb = "010";
+                this.sSekunden = "010";
             }
-            if (this.ibb == 100)
+            if (this.iSekunden == 100)
             {
-                this.sbb = "100";
+                this.sSekunden = "100";
             }
-            this.Label2.Text = this.sbb;
+            this.Label2.Text = this.sSekunden;
         }
         private void Button7_Click(object sender, EventArgs e)
         {
             this.tSeks1.Enabled = false;
-            this.ibb = 0;
+            this.iSekunden = 0;
             this.Label2.Text = "000";
         }
         private void Button8_Click(object sender, EventArgs e)
         {
-            this.icc = 600;
+            this.iPause = 600;
             this.tSeks2.Enabled = true;
         }
         private void Button9_Click(object sender, EventArgs e)
         {
             this.tSeks2.Enabled = false;
-            this.icc = 0;
+            this.iPause = 0;
             this.Label3.Text = "600";
         }
         private void tSeks2_Tick(object sender, EventArgs e)
         {
-            this.icc = checked(this.icc - 1);
-            if (this.icc < 10)
+            this.iPause = checked(this.iPause - 1);
+            if (this.iPause < 10)
             {
-                this.scc = Strings.Trim("00" + Strings.Trim(Conversion.Str(this.icc)));
+                this.sPause = Strings.Trim("00" + Strings.Trim(Conversion.Str(this.iPause)));
             }
-            if (this.icc < 100 && this.icc > 10)
+            if (this.iPause < 100 && this.iPause > 10)
             {
-                this.scc = Strings.Trim("0" + Strings.Trim(Conversion.Str(this.icc)));
+                this.sPause = Strings.Trim("0" + Strings.Trim(Conversion.Str(this.iPause)));
             }
-            if (this.icc > 100)
+            if (this.iPause > 100)
             {
-                this.scc = Strings.Trim(Conversion.Str(this.icc));
+                this.sPause = Strings.Trim(Conversion.Str(this.iPause));
             }
-            if (this.icc < 0)
+            if (this.iPause < 0)
             {
-                this.scc = "600";
-                this.icc = 0;
+                this.sPause = "600";
+                this.iPause = 0;
                 this.tSeks2.Enabled = false;
             }
-            if (this.icc == 10)
+            if (this.iPause == 10)
             {
-                this.scc = "010";
+                this.sPause = "010";
             }
-            if (this.icc == 100)
+            if (this.iPause == 100)
             {
-                this.scc = "100";
+                this.sPause = "100";
             }
-            this.Label3.Text = this.scc;
+            this.Label3.Text = this.sPause;
         }
     }
 }

@@ -134,7 +134,7 @@ namespace SupportHelper.Tests
         {
             using (Form1 form = Shown())
             {
-                form.iaa = before;
+                form.iEreignisse = before;
                 form.Button5.PerformClick();
                 Assert.Equal(shown, form.Label1.Text);
             }
@@ -172,7 +172,7 @@ namespace SupportHelper.Tests
             using (Form1 form = Shown())
             {
                 form.Button8.PerformClick();
-                form.icc = 1;
+                form.iPause = 1;
                 WaitFor(() => form.Label3.Text == "000");
                 WaitFor(() => !form.tSeks2.Enabled);
                 Assert.Equal("600", form.Label3.Text);
